@@ -9,7 +9,11 @@ namespace nfe
         NFEDOC = 55,
         NFCE = 65,
         CTE = 57,
-        MDFE = 58
+        MDFE = 58,
+        NFe = NFEDOC,
+        NFCe = NFCE,
+        CTe = CTE,
+        MDFe = MDFE
     }
 
     public enum LoadCertFrom : ushort
@@ -29,7 +33,32 @@ namespace nfe
         VER200 = 200,
         VER300 = 300,
         VER310 = 310,
-        VER400 = 400
+        VER400 = 400,
+        NFe310 = VER310,
+        NFeAutorizacao310 = VER310,
+        NFeStatusServico400 = VER400,
+        NFeAutorizacao400 = VER400,
+        NFeRetAutorizacao400 = VER400,
+        NFeConsultaProtocolo400 = VER400,
+        NFeInutilizacao400 = VER400,
+        NFeRecepcaoEvento100 = VER100,
+        NFeRecepcaoEvento400 = VER400,
+        NFeCadConsultaCadastro200 = VER200,
+        NFeCadConsultaCadastro400 = VER400,
+        NFeDistribuicaoDFe100 = VER100,
+        CTeStatusServico300 = VER300,
+        CTeRecepcao300 = VER300,
+        CTeRetRecepcao300 = VER300,
+        CTeConsultaProtocolo300 = VER300,
+        CTeInutilizacao300 = VER300,
+        CTeRecepcaoEvento300 = VER300,
+        CTeDistribuicaoDFe100 = VER100,
+        MDFeStatusServico300 = VER300,
+        MDFeRecepcao300 = VER300,
+        MDFeRetRecepcao300 = VER300,
+        MDFeConsultaProtocolo300 = VER300,
+        MDFeRecepcaoEvento300 = VER300,
+        MDFeConsNaoEnc300 = VER300
     }
 
     public enum Ambiente : ushort
@@ -39,7 +68,9 @@ namespace nfe
         /// homologation.
         /// </summary>
         PRODUCAO = 1,
-        HOMOLOGACAO = 2
+        HOMOLOGACAO = 2,
+        Producao = PRODUCAO,
+        Homologacao = HOMOLOGACAO
     }
 
     public enum TipoEvento : ushort
@@ -62,6 +93,51 @@ namespace nfe
         RECEPCAOEVENTO = 5,
         CONSULTACADASTRO = 6,
         DFE = 7,
-        CONSULTA_NAOENCERRADOS = 8
+        CONSULTA_NAOENCERRADOS = 8,
+        NFeStatusServico = STATUSSERVICO,
+        NFeAutorizacao = AUTORIZACAO,
+        NFeRetAutorizacao = RETAUTORIZACAO,
+        NFeConsultaProtocolo = CONSULTA,
+        NFeInutilizacao = INUTILIZACAO,
+        NFeRecepcaoEvento = RECEPCAOEVENTO,
+        CadConsultaCadastro = CONSULTACADASTRO,
+        NFeDistribuicaoDFe = DFE,
+        MDFeConsNaoEnc = CONSULTA_NAOENCERRADOS
+    }
+
+    /// <summary>
+    /// Values are the state's IBGE code, the one the headers' cUF carries; AN is the Ambiente
+    /// Nacional.
+    /// </summary>
+    public enum Estado : ushort
+    {
+        RO = 11,
+        AC = 12,
+        AM = 13,
+        RR = 14,
+        PA = 15,
+        AP = 16,
+        TO = 17,
+        MA = 21,
+        PI = 22,
+        CE = 23,
+        RN = 24,
+        PB = 25,
+        PE = 26,
+        AL = 27,
+        SE = 28,
+        BA = 29,
+        MG = 31,
+        ES = 32,
+        RJ = 33,
+        SP = 35,
+        PR = 41,
+        SC = 42,
+        RS = 43,
+        MS = 50,
+        MT = 51,
+        GO = 52,
+        DF = 53,
+        AN = 91
     }
 }
