@@ -366,7 +366,7 @@ namespace nfe
 			servicosEstados.Add(new ServicoEstado(servico, Estado.GO));
 			servico = new Servico("https://homolog.sefaz.go.gov.br/nfe/services/NFeRecepcaoEvento4", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.NFCe, Versao.NFeRecepcaoEvento400);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.GO));
-			servico = new Servico("https://homolog.sefaz.go.gov.br/nfe/services/CadConsultaCadastro4", Ambiente.Homologacao, TipoServico.CadConsultaCadastro, Documento.NFCe, Versao.NFeCadConsultaCadastro200);
+			servico = new Servico("https://homolog.sefaz.go.gov.br/nfe/services/CadConsultaCadastro4", Ambiente.Homologacao, TipoServico.CadConsultaCadastro, Documento.NFCe, Versao.NFeCadConsultaCadastro400);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.GO));
 			servico = new Servico("https://nfe.sefaz.go.gov.br/nfe/services/v2/NfeStatusServico2", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.NFe, Versao.NFe310);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.GO));
@@ -1115,7 +1115,7 @@ namespace nfe
 			AddEstados(servicosEstados, servico, OnlyMA);
 			servico = new Servico("https://hom.sefazvirtual.fazenda.gov.br/NFeRecepcaoEvento4/NFeRecepcaoEvento4.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.NFe, Versao.NFeRecepcaoEvento400);
 			AddEstados(servicosEstados, servico, OnlyMA);
-			servico = new Servico("https://www.sefazvirtual.fazenda.gov.br/NFeStatusServico4/NFeStatusServico4.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.NFe, Versao.NFe310);
+			servico = new Servico("https://www.sefazvirtual.fazenda.gov.br/NfeStatusServico2/NfeStatusServico2.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.NFe, Versao.NFe310);
 			AddEstados(servicosEstados, servico, OnlyMA);
 			servico = new Servico("https://www.sefazvirtual.fazenda.gov.br/NfeAutorizacao/NfeAutorizacao.asmx", Ambiente.Producao, TipoServico.NFeAutorizacao, Documento.NFe, Versao.NFe310);
 			AddEstados(servicosEstados, servico, OnlyMA);
