@@ -1074,7 +1074,7 @@ namespace nfe
 			servicosEstados.Add(new ServicoEstado(servico, Estado.SP));
 			servico = new Servico("https://nfce.fazenda.sp.gov.br/ws/NFeAutorizacao4.asmx", Ambiente.Producao, TipoServico.NFeAutorizacao, Documento.NFCe, Versao.NFeAutorizacao400);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.SP));
-			servico = new Servico("https://nfce.fazenda.sp.gov.br/ws/NFeRetAutorizacao4.asmx", Ambiente.Producao, TipoServico.NFeRetAutorizacao, Documento.NFCe, Versao.NFeRetAutorizacao400);
+			servico = new Servico("https://nfce.fazenda.sp.gov.br/ws/NFeRetAutorizacao4.asmx", Ambiente.Producao, TipoServico.NFeRetAutorizacao, Documento.NFCe, Versao.NFeAutorizacao400);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.SP));
 			servico = new Servico("https://nfce.fazenda.sp.gov.br/ws/NFeConsultaProtocolo4.asmx", Ambiente.Producao, TipoServico.NFeConsultaProtocolo, Documento.NFCe, Versao.NFeConsultaProtocolo400);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.SP));
