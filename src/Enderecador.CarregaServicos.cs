@@ -43,18 +43,18 @@ namespace nfe
 			var SomeStates = new [] { Estado.AM, Estado.BA, Estado.CE, Estado.GO, Estado.MA, Estado.MS, Estado.MT, Estado.PE, Estado.PR };
 			// Eighteen states, with nine more named in the trailing comment. Used only for the
 			// unflagged shared CTe rows, so each call adds 18 entries.
-			var AllLessRJandSP = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.PA, Estado.PB, Estado.PI, Estado.RJ, Estado.RN, Estado.RO, Estado.SC, Estado.SE, Estado.TO };//Menos: AP, MG, MS, MT, PE, PR, RR, RS, SP
+			var SVRS = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.PA, Estado.PB, Estado.PI, Estado.RJ, Estado.RN, Estado.RO, Estado.SC, Estado.SE, Estado.TO };//Menos: AP, MG, MS, MT, PE, PR, RR, RS, SP
 			// Three states. Used only for unflagged CTe rows that share the addresses SP uses, 3
 			// entries per call.
-			var AllLessAP = new [] { Estado.AP, Estado.PE, Estado.RR };
+			var SVSP = new [] { Estado.AP, Estado.PE, Estado.RR };
 			// Twenty-seven states. Used only for the MDFe rows, so each MDFe call adds 27 entries.
-			var OnlyMaranhao = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.AP, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.MG, Estado.MS, Estado.MT, Estado.PA, Estado.PB, Estado.PE, Estado.PI, Estado.PR, Estado.RJ, Estado.RN, Estado.RO, Estado.RR, Estado.RS, Estado.SC, Estado.SE, Estado.SP, Estado.TO };
+			var TodosEstados = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.AP, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.MG, Estado.MS, Estado.MT, Estado.PA, Estado.PB, Estado.PE, Estado.PI, Estado.PR, Estado.RJ, Estado.RN, Estado.RO, Estado.RR, Estado.RS, Estado.SC, Estado.SE, Estado.SP, Estado.TO };
 			// Eight states, none of them in SVCRS. Used only for flagged CTe rows. MT, MS, MG, PR
 			// and SP already have unflagged CTe rows in their own blocks, and AP, PE and RR get
-			// theirs from the AllLessAP rows.
+			// theirs from the SVSP rows.
 			var SVAN = new [] { Estado.AP, Estado.PE, Estado.RR, Estado.MG, Estado.MT, Estado.MS, Estado.SP, Estado.PR };
-			// Nineteen states: the AllLessRJandSP members plus RS. Used only for flagged CTe rows
-			// on the addresses shared with AllLessAP.
+			// Nineteen states: the SVRS members plus RS. Used only for flagged CTe rows
+			// on the addresses shared with SVSP.
 			var SVCRS = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.PA, Estado.PB, Estado.PI, Estado.RJ, Estado.RN, Estado.RO, Estado.RS, Estado.SC, Estado.SE, Estado.TO };
 
 			#region AM
@@ -1258,19 +1258,19 @@ namespace nfe
 			// under NFeConsultaProtocolo, and status and events map the same way. MDFeConsNaoEnc
 			// is the only operation in the table with its own TipoServico value. MDFe rows exist
 			// only here and in the matching production rows, each registered for every state in
-			// OnlyMaranhao, which lists 27 states. So each of these calls adds 27 entries.
+			// TodosEstados, which lists 27 states. So each of these calls adds 27 entries.
 			servico = new Servico("https://mdfe-homologacao.svrs.rs.gov.br/ws/MDFeStatusServico/MDFeStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.MDFe, Versao.MDFeStatusServico300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe-homologacao.svrs.rs.gov.br/ws/MDFeRecepcao/MDFeRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeAutorizacao, Documento.MDFe, Versao.MDFeRecepcao300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe-homologacao.svrs.rs.gov.br/ws/MDFeRetRecepcao/MDFeRetRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeRetAutorizacao, Documento.MDFe, Versao.MDFeRetRecepcao300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe-homologacao.svrs.rs.gov.br/ws/MDFeConsulta/MDFeConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.MDFe, Versao.MDFeConsultaProtocolo300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe-homologacao.svrs.rs.gov.br/ws/MDFeRecepcaoEvento/MDFeRecepcaoEvento.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.MDFe, Versao.MDFeRecepcaoEvento300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe-homologacao.svrs.rs.gov.br/ws/MDFeConsNaoEnc/MDFeConsNaoEnc.asmx", Ambiente.Homologacao, TipoServico.MDFeConsNaoEnc, Documento.MDFe, Versao.MDFeConsNaoEnc300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			// Production shared NFe rows. They repeat the homologation shared rows in the same
 			// order with the same arrays: AllEstados 15, NewFiveStates 5 and SomeStates 9 entries
 			// per call.
@@ -1342,17 +1342,17 @@ namespace nfe
 			AddEstados(servicosEstados, servico, NewFiveStates);
 			// Production MDFe rows. They mirror the homologation MDFe rows, 27 entries per call.
 			servico = new Servico("https://mdfe.svrs.rs.gov.br/ws/MDFeStatusServico/MDFeStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.MDFe, Versao.MDFeStatusServico300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe.svrs.rs.gov.br/ws/MDFeRecepcao/MDFeRecepcao.asmx", Ambiente.Producao, TipoServico.NFeAutorizacao, Documento.MDFe, Versao.MDFeRecepcao300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe.svrs.rs.gov.br/ws/MDFeRetRecepcao/MDFeRetRecepcao.asmx", Ambiente.Producao, TipoServico.NFeRetAutorizacao, Documento.MDFe, Versao.MDFeRetRecepcao300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe.svrs.rs.gov.br/ws/MDFeConsulta/MDFeConsulta.asmx", Ambiente.Producao, TipoServico.NFeConsultaProtocolo, Documento.MDFe, Versao.MDFeConsultaProtocolo300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe.svrs.rs.gov.br/ws/MDFeRecepcaoEvento/MDFeRecepcaoEvento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.MDFe, Versao.MDFeRecepcaoEvento300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			servico = new Servico("https://mdfe.svrs.rs.gov.br/ws/MDFeConsNaoEnc/MDFeConsNaoEnc.asmx", Ambiente.Producao, TipoServico.MDFeConsNaoEnc, Documento.MDFe, Versao.MDFeConsNaoEnc300);
-			AddEstados(servicosEstados, servico, OnlyMaranhao);
+			AddEstados(servicosEstados, servico, TodosEstados);
 			// Estado.AN rows are added one at a time, not through AddEstados. NFeDistribuicaoDFe
 			// rows exist only under Estado.AN, tagged NFeDistribuicaoDFe100. The AN event rows at
 			// 1.00 and 4.00 sit beside each state's own event rows with the same document and
@@ -1433,8 +1433,8 @@ namespace nfe
 			servicosEstados.Add(new ServicoEstado(servico, Estado.PR));
 			// CTe RS
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/ctestatusservico/CteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
-			// RS's own CTe rows use the same addresses as the unflagged AllLessRJandSP rows below.
-			// RS is registered separately because AllLessRJandSP does not contain it.
+			// RS's own CTe rows use the same addresses as the unflagged SVRS rows below.
+			// RS is registered separately because SVRS does not contain it.
 			servicosEstados.Add(new ServicoEstado(servico, Estado.RS));
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cteconsulta/CteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.RS));
@@ -1448,7 +1448,7 @@ namespace nfe
 			servicosEstados.Add(new ServicoEstado(servico, Estado.RS));
 			// CTe SP
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/cteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
-			// SP's own CTe rows use the same host as the AllLessAP and SVCRS rows below, so a
+			// SP's own CTe rows use the same host as the SVSP and SVCRS rows below, so a
 			// change to the SP CTe host touches all three sets.
 			servicosEstados.Add(new ServicoEstado(servico, Estado.SP));
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/cteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
@@ -1464,17 +1464,17 @@ namespace nfe
 			// CTe SVRS
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/ctestatusservico/CteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
 			// Unflagged shared CTe rows, 18 entries per call.
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cteconsulta/CteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cterecepcao/CteRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cteretrecepcao/cteRetRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cteinutilizacao/cteinutilizacao.asmx", Ambiente.Homologacao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cterecepcaoevento/cterecepcaoevento.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			// Flagged CTe rows. SVAN lists 8 states and SVCRS lists 19. The two share no state and
 			// together cover all 27, so each state gets exactly one flagged row per CTe operation:
 			// from these rows if it is in SVAN, from the SVCRS rows below otherwise. Keep the
@@ -1494,21 +1494,21 @@ namespace nfe
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
 			// AP, PE and RR get their unflagged CTe rows from the addresses SP uses, 3 entries per
 			// call. The same addresses are reused below for the flagged SVCRS rows.
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteRetRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/cteInutilizacao.asmx", Ambiente.Homologacao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteweb/services/cteRecepcaoEvento.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
-			AddEstados(servicosEstados, servico, AllLessAP);
-			// These flagged rows use the same addresses as the unflagged AllLessAP rows just
+			AddEstados(servicosEstados, servico, SVSP);
+			// These flagged rows use the same addresses as the unflagged SVSP rows just
 			// above; only the trailing true and the state list differ. SVCRS has the 18 states of
-			// AllLessRJandSP plus RS, so every state registered here already has an unflagged CTe
-			// row: the AllLessRJandSP rows for the 18, and its own block for RS.
+			// SVRS plus RS, so every state registered here already has an unflagged CTe
+			// row: the SVRS rows for the 18, and its own block for RS.
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300, true);
 			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300, true);
@@ -1609,17 +1609,17 @@ namespace nfe
 			// CTe SVRS
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/ctestatusservico/CteStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
 			// Production counterpart of the unflagged shared CTe rows, 18 entries per call.
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cteconsulta/CteConsulta.asmx", Ambiente.Producao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cterecepcao/CteRecepcao.asmx", Ambiente.Producao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cteretrecepcao/cteRetRecepcao.asmx", Ambiente.Producao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cteinutilizacao/cteinutilizacao.asmx", Ambiente.Producao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cterecepcaoevento/cterecepcaoevento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
-			AddEstados(servicosEstados, servico, AllLessRJandSP);
+			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/ctestatusservico/CteStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300, true);
 			// Production flagged CTe rows for SVAN, 8 entries per call. Together with the SVCRS
 			// rows below, they give each of the 27 states one flagged row per CTe operation.
@@ -1635,22 +1635,22 @@ namespace nfe
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cterecepcaoevento/cterecepcaoevento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300, true);
 			AddEstados(servicosEstados, servico, SVAN);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
-			// Production unflagged CTe rows for AllLessAP, on the addresses SP's own production
+			// Production unflagged CTe rows for SVSP, on the addresses SP's own production
 			// CTe rows use.
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteConsulta.asmx", Ambiente.Producao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/cteRecepcao.asmx", Ambiente.Producao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteRetRecepcao.asmx", Ambiente.Producao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/cteInutilizacao.asmx", Ambiente.Producao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteweb/services/cteRecepcaoEvento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
-			AddEstados(servicosEstados, servico, AllLessAP);
+			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300, true);
 			// Production flagged CTe rows for SVCRS, 19 entries per call, on the same addresses as
-			// the AllLessAP rows above.
+			// the SVSP rows above.
 			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteConsulta.asmx", Ambiente.Producao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300, true);
 			AddEstados(servicosEstados, servico, SVCRS);
