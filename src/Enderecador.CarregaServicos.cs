@@ -49,13 +49,13 @@ namespace nfe
 			var SVSP = new [] { Estado.AP, Estado.PE, Estado.RR };
 			// Twenty-seven states. Used only for the MDFe rows, so each MDFe call adds 27 entries.
 			var TodosEstados = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.AP, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.MG, Estado.MS, Estado.MT, Estado.PA, Estado.PB, Estado.PE, Estado.PI, Estado.PR, Estado.RJ, Estado.RN, Estado.RO, Estado.RR, Estado.RS, Estado.SC, Estado.SE, Estado.SP, Estado.TO };
-			// Eight states, none of them in SVCRS. Used only for flagged CTe rows. MT, MS, MG, PR
+			// Eight states, none of them in SVCSP. Used only for flagged CTe rows. MT, MS, MG, PR
 			// and SP already have unflagged CTe rows in their own blocks, and AP, PE and RR get
 			// theirs from the SVSP rows.
-			var SVAN = new [] { Estado.AP, Estado.PE, Estado.RR, Estado.MG, Estado.MT, Estado.MS, Estado.SP, Estado.PR };
+			var SVCRS = new [] { Estado.AP, Estado.PE, Estado.RR, Estado.MG, Estado.MT, Estado.MS, Estado.SP, Estado.PR };
 			// Nineteen states: the SVRS members plus RS. Used only for flagged CTe rows
 			// on the addresses shared with SVSP.
-			var SVCRS = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.PA, Estado.PB, Estado.PI, Estado.RJ, Estado.RN, Estado.RO, Estado.RS, Estado.SC, Estado.SE, Estado.TO };
+			var SVCSP = new [] { Estado.AC, Estado.AL, Estado.AM, Estado.BA, Estado.CE, Estado.DF, Estado.ES, Estado.GO, Estado.MA, Estado.PA, Estado.PB, Estado.PI, Estado.RJ, Estado.RN, Estado.RO, Estado.RS, Estado.SC, Estado.SE, Estado.TO };
 
 			#region AM
 			// The NFe 3.10 rows carry Versao.NFe310 for status, submission, return, query and
@@ -1448,7 +1448,7 @@ namespace nfe
 			servicosEstados.Add(new ServicoEstado(servico, Estado.RS));
 			// CTe SP
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/cteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
-			// SP's own CTe rows use the same host as the SVSP and SVCRS rows below, so a
+			// SP's own CTe rows use the same host as the SVSP and SVCSP rows below, so a
 			// change to the SP CTe host touches all three sets.
 			servicosEstados.Add(new ServicoEstado(servico, Estado.SP));
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/cteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
@@ -1475,25 +1475,25 @@ namespace nfe
 			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cterecepcaoevento/cterecepcaoevento.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
 			AddEstados(servicosEstados, servico, SVRS);
-			// Flagged CTe rows. SVAN lists 8 states and SVCRS lists 19. The two share no state and
+			// Flagged CTe rows. SVCRS lists 8 states and SVCSP lists 19. The two share no state and
 			// together cover all 27, so each state gets exactly one flagged row per CTe operation:
-			// from these rows if it is in SVAN, from the SVCRS rows below otherwise. Keep the
+			// from these rows if it is in SVCRS, from the SVCSP rows below otherwise. Keep the
 			// arrays disjoint and complete when editing either one.
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/ctestatusservico/CteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cteconsulta/CteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cterecepcao/CteRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cteretrecepcao/cteRetRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cteinutilizacao/cteinutilizacao.asmx", Ambiente.Homologacao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte-homologacao.svrs.rs.gov.br/ws/cterecepcaoevento/cterecepcaoevento.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
 			// AP, PE and RR get their unflagged CTe rows from the addresses SP uses, 3 entries per
-			// call. The same addresses are reused below for the flagged SVCRS rows.
+			// call. The same addresses are reused below for the flagged SVCSP rows.
 			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300);
 			AddEstados(servicosEstados, servico, SVSP);
@@ -1506,21 +1506,21 @@ namespace nfe
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteweb/services/cteRecepcaoEvento.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
 			AddEstados(servicosEstados, servico, SVSP);
 			// These flagged rows use the same addresses as the unflagged SVSP rows just
-			// above; only the trailing true and the state list differ. SVCRS has the 18 states of
+			// above; only the trailing true and the state list differ. SVCSP has the 18 states of
 			// SVRS plus RS, so every state registered here already has an unflagged CTe
 			// row: the SVRS rows for the 18, and its own block for RS.
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Homologacao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteConsulta.asmx", Ambiente.Homologacao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/CteRetRecepcao.asmx", Ambiente.Homologacao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteWEB/services/cteInutilizacao.asmx", Ambiente.Homologacao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://homologacao.nfe.fazenda.sp.gov.br/cteweb/services/cteRecepcaoEvento.asmx", Ambiente.Homologacao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			// CTe AN
 			servico = new Servico("https://hom1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx", Ambiente.Homologacao, TipoServico.NFeDistribuicaoDFe, Documento.CTe, Versao.CTeDistribuicaoDFe100);
 			// CTe distribution rows, like the NFe ones, are registered only under Estado.AN, here
@@ -1621,19 +1621,19 @@ namespace nfe
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cterecepcaoevento/cterecepcaoevento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
 			AddEstados(servicosEstados, servico, SVRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/ctestatusservico/CteStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300, true);
-			// Production flagged CTe rows for SVAN, 8 entries per call. Together with the SVCRS
+			// Production flagged CTe rows for SVCRS, 8 entries per call. Together with the SVCSP
 			// rows below, they give each of the 27 states one flagged row per CTe operation.
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cteconsulta/CteConsulta.asmx", Ambiente.Producao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cterecepcao/CteRecepcao.asmx", Ambiente.Producao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cteretrecepcao/cteRetRecepcao.asmx", Ambiente.Producao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cteinutilizacao/cteinutilizacao.asmx", Ambiente.Producao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://cte.svrs.rs.gov.br/ws/cterecepcaoevento/cterecepcaoevento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300, true);
-			AddEstados(servicosEstados, servico, SVAN);
+			AddEstados(servicosEstados, servico, SVCRS);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300);
 			// Production unflagged CTe rows for SVSP, on the addresses SP's own production
 			// CTe rows use.
@@ -1649,19 +1649,19 @@ namespace nfe
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteweb/services/cteRecepcaoEvento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300);
 			AddEstados(servicosEstados, servico, SVSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteStatusServico.asmx", Ambiente.Producao, TipoServico.NFeStatusServico, Documento.CTe, Versao.CTeStatusServico300, true);
-			// Production flagged CTe rows for SVCRS, 19 entries per call, on the same addresses as
+			// Production flagged CTe rows for SVCSP, 19 entries per call, on the same addresses as
 			// the SVSP rows above.
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteConsulta.asmx", Ambiente.Producao, TipoServico.NFeConsultaProtocolo, Documento.CTe, Versao.CTeConsultaProtocolo300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/cteRecepcao.asmx", Ambiente.Producao, TipoServico.NFeAutorizacao, Documento.CTe, Versao.CTeRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/CteRetRecepcao.asmx", Ambiente.Producao, TipoServico.NFeRetAutorizacao, Documento.CTe, Versao.CTeRetRecepcao300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteWEB/services/cteInutilizacao.asmx", Ambiente.Producao, TipoServico.NFeInutilizacao, Documento.CTe, Versao.CTeInutilizacao300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			servico = new Servico("https://nfe.fazenda.sp.gov.br/cteweb/services/cteRecepcaoEvento.asmx", Ambiente.Producao, TipoServico.NFeRecepcaoEvento, Documento.CTe, Versao.CTeRecepcaoEvento300, true);
-			AddEstados(servicosEstados, servico, SVCRS);
+			AddEstados(servicosEstados, servico, SVCSP);
 			// CTe AN
 			servico = new Servico("https://www1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx", Ambiente.Producao, TipoServico.NFeDistribuicaoDFe, Documento.CTe, Versao.CTeDistribuicaoDFe100);
 			servicosEstados.Add(new ServicoEstado(servico, Estado.AN));
